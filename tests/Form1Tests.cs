@@ -22,12 +22,11 @@ public class Form1Tests : IDisposable
         File.Delete(UsersFile);
     }
 
-    Form1 Open()
+    void Open()
     {
         if (form != null) form.Dispose();
         form = new Form1();
         form.Show();
-        return form;
     }
 
     T Find<T>(string name) where T : Control
