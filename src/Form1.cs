@@ -81,11 +81,7 @@ namespace MTD_SE_Reg
                m_numusers.Text = "Users allowed to print: " + num_licenses;
 
          // users list decode
-            MTD_CORELib.IMTD_BSTR_Collection u;
-
-            u = reg.Users;
-
-           foreach (string one in u)
+           foreach (string one in reg.Users)
              {
                Users.Items.Add(one);
             }
